@@ -634,7 +634,7 @@ namespace WIFI_SetTool
                 {
                     if (e.Node.Name == c.Text)
                     {
-                        controlarray[m_SelectSetmode - 1].AutoScrollPosition = new System.Drawing.Point(0, c.Location.Y);
+                        controlarray[m_SelectSetmode - 1].AutoScrollPosition = new System.Drawing.Point(0, c.Location.Y - controlarray[m_SelectSetmode - 1].AutoScrollPosition.Y);
                     }
                 }
             }
