@@ -1348,7 +1348,7 @@ namespace WIFI_SetTool
                         if ((m_SelectSetmode == 2 || m_SelectSetmode == 6) && b_GetMacStatue && SendCmdCount == 0)
                         {
                             b_GetMacStatue = false;
-                            apAdvancedSet.Invoke(new MethodInvoker(delegate ()
+                            this.Invoke(new MethodInvoker(delegate ()
                             {
                                 apAdvancedSet.tbAP_MacAddress.Text = str_RecvData.Replace("+ok=", "").Substring(0, 12);
                                 apstaAdvancedSet.tbAP_MacAddress.Text = str_RecvData.Replace("+ok=", "").Substring(0, 12);

@@ -12,7 +12,7 @@ namespace WIFI_SetTool {
     public class STAAdvancedSet : UserControl
     {
         //AT command string
-        private string[] AT_WSMAC_cmd = new string[] { "AT+SOCKB=", "8888," , "" , "\r"};
+        private string[] AT_WSMAC_cmd = new string[] { "AT+WSMAC=", "8888," , "" , "\r"};
         private string AT_TCPTO_cmd = "";
         private string AT_MAXSK_cmd = "";
         private string[] AT_SOCKB_cmd = new string[] { "AT+SOCKB=", "" , "9200," , "" , "\r"};
@@ -99,7 +99,7 @@ namespace WIFI_SetTool {
             InitializeComponent();
             this.AutoScroll = true;
             //initiate the AT command string list
-            staAdvancedSet_cmdList.Add(new string[] { "AT+SOCKB=", "8888,", "", "\r" });
+            staAdvancedSet_cmdList.Add(new string[] { "AT+WSMAC=", "8888,", "", "\r" });
             staAdvancedSet_cmdList.Add(new string[] { "" });
             staAdvancedSet_cmdList.Add(new string[] { "" });
             staAdvancedSet_cmdList.Add(new string[] { "AT+SOCKB=", "", "9200,", "", "\r" });
