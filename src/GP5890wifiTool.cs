@@ -1338,12 +1338,16 @@ namespace WIFI_SetTool
                     //不断判断指令返回值
                     if (str_RecvData.Contains("+ok") || str_RecvData.Contains("ERR"))
                     {
-                        timerCMDTimeOut.Stop();
-                        timerCMDTimeOut.Enabled = false;
+                        //定时器只在界面线程上计时
+                        this.Invoke(new MethodInvoker(delegate ()
+                        {
+                            timerCMDTimeOut.Stop();
+                            timerCMDTimeOut.Enabled = false;
 
-                        timerCMDTimeOut.Interval = 5000;
-                        timerCMDTimeOut.Enabled = true;
-                        timerCMDTimeOut.Start();
+                            timerCMDTimeOut.Interval = 5000;
+                            timerCMDTimeOut.Enabled = true;
+                            timerCMDTimeOut.Start();
+                        }));
                         //获取MAC地址
                         if ((m_SelectSetmode == 2 || m_SelectSetmode == 6) && b_GetMacStatue && SendCmdCount == 0)
                         {
