@@ -513,10 +513,7 @@ namespace WIFI_SetTool
             byte[] dd = System.Text.Encoding.Default.GetBytes("HF-A11ASSISTHREAD");
             if (EventDataSend != null)
             {
-                if (EventDataSend(dd))
-                {
-                    m_PrinterWiFiStatue = WIFI_CONNECTING;
-                }
+                EventDataSend(dd);
             }
         }
         //断开与printer的连接
@@ -1600,11 +1597,11 @@ namespace WIFI_SetTool
             if (m_PrinterWiFiStatue == WIFI_ISCONNECT || m_PrinterWiFiStatue == WIFI_CONNECTCMDFINISH)
             {
                 if (EventDataSend != null)
-                {                    
+                {
+                    //先置状态再发送，模块的应答可能在发送返回前就到达
+                    m_PrinterWiFiStatue = WIFI_CONNECTCMDRELDING;
                     if (EventDataSend(System.Text.Encoding.Default.GetBytes("AT+RELD\r")))
                     {
-                        m_PrinterWiFiStatue = WIFI_CONNECTCMDRELDING;
-
                         timerWiFiBootSetTimeOut.Interval = 5000;
                         timerWiFiBootSetTimeOut.Enabled = true;
                         timerWiFiBootSetTimeOut.Start();
