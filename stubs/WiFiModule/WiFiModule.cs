@@ -4,7 +4,7 @@
 //   "AT+NAME=value\r"    -> keeps the value, "+ok"      "AT+NAME\r" -> "+ok=" and the value
 //   "AT+WAMAC\r"         -> "+ok=" and its own MAC       "AT+RELD\r" -> "+ok=rebooting", factory settings back
 //   "AT+CFGTF\r"         -> current settings become the factory ones, "+ok"
-//   "AT+Q\r"             -> "+ok", command mode ends     unknown command -> "+ERR=-2"
+//   "AT+Q\r"             -> command mode ends, no answer unknown command -> "+ERR=-2"
 // Usage: WiFiModule [address] [port]   (default 127.0.0.1 48899); prints each line it receives.
 using System;
 using System.Collections.Generic;
@@ -30,17 +30,21 @@ namespace WiFiModule
         private readonly Dictionary<string, string> settings = new Dictionary<string, string>();
         private Dictionary<string, string> factory = new Dictionary<string, string>();
         private readonly UdpClient socket;
+        private readonly Thread listener;
+        private volatile bool stopped;
         private bool commandMode;
 
         public WiFiModule(string address = "127.0.0.1", int port = 48899)
         {
             socket = new UdpClient(new IPEndPoint(IPAddress.Parse(address), port));
+            // Receive wakes up this often to see whether Stop was called.
+            socket.Client.ReceiveTimeout = 100;
             byte[] mac = new byte[6];
             new Random().NextBytes(mac);
             Mac = BitConverter.ToString(mac).Replace("-", "");
-            Thread thread = new Thread(Listen);
-            thread.IsBackground = true;
-            thread.Start();
+            listener = new Thread(Listen);
+            listener.IsBackground = true;
+            listener.Start();
         }
 
         public string[] Lines
@@ -48,34 +52,38 @@ namespace WiFiModule
             get { lock (Received) return Received.ToArray(); }
         }
 
+        /// <summary>Stops answering and frees the port once the listener has ended (closing
+        /// the socket under a blocked Receive does not take effect at once under Mono).</summary>
         public void Stop()
         {
+            stopped = true;
+            listener.Join();
             socket.Close();
         }
 
         private void Listen()
         {
-            try
+            while (!stopped)
             {
-                while (true)
+                IPEndPoint peer = new IPEndPoint(IPAddress.Any, 0);
+                byte[] data;
+                try
                 {
-                    IPEndPoint peer = new IPEndPoint(IPAddress.Any, 0);
-                    string line = Encoding.ASCII.GetString(socket.Receive(ref peer)).TrimEnd('\r', '\n');
-                    Console.WriteLine(line);
-                    lock (Received) Received.Add(line);
-                    string answer = Answer(line);
-                    if (answer != null)
-                    {
-                        byte[] bytes = Encoding.ASCII.GetBytes(answer);
-                        socket.Send(bytes, bytes.Length, peer);
-                    }
+                    data = socket.Receive(ref peer);
                 }
-            }
-            catch (SocketException)
-            {
-            }
-            catch (ObjectDisposedException)
-            {
+                catch (SocketException)
+                {
+                    continue;
+                }
+                string line = Encoding.ASCII.GetString(data).TrimEnd('\r', '\n');
+                Console.WriteLine(line);
+                lock (Received) Received.Add(line);
+                string answer = Answer(line);
+                if (answer != null)
+                {
+                    byte[] bytes = Encoding.ASCII.GetBytes(answer);
+                    socket.Send(bytes, bytes.Length, peer);
+                }
             }
         }
 
@@ -113,7 +121,7 @@ namespace WiFiModule
                     return "+ok";
                 case "Q":
                     commandMode = false;
-                    return "+ok";
+                    return null;
                 case "W":
                     return "+ok";
                 default:
