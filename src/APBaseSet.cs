@@ -160,8 +160,7 @@ namespace WIFI_SetTool {
 
         private void tbAP_SSID_TextChanged(object sender, EventArgs e) {
             // A comma is appended so the SSID slot carries its separator before the channel slot.
-            // An empty box therefore still gives ",", which is not "", so the AT+WAP prefix is set
-            // even for an empty SSID.
+            // The AT+WAP prefix is set only while the box holds an SSID.
             string text = this.tbAP_SSID.Text + ",";
             for(int i = 0; i < text.Length; i++) {
                 // Any character above 0x7F clears the box and the message box shows. Clearing the
@@ -173,7 +172,7 @@ namespace WIFI_SetTool {
                     break;
                 }
             }
-            if(text == "")
+            if(this.tbAP_SSID.Text == "")
                 this.apBaseSet_cmdList[1][0] = "";
             else
                 this.apBaseSet_cmdList[1][0] = this.AT_WAP_cmd[0];
@@ -316,9 +315,9 @@ namespace WIFI_SetTool {
                 // positions.
                 this.lbAP_CSPort.Location = new Point(this.lbAP_CSIP.Location.X, this.lbAP_CSIP.Location.Y);
                 this.numUpDownAP_CSPort.Location = new Point(this.tbAP_CSIP.Location.X, this.tbAP_CSIP.Location.Y);
-                // The client case always sets the NETP prefix, even when tbAP_CSIP is empty.
+                // The client case always sets the NETP prefix; an empty tbAP_CSIP gives the default IP.
                 this.apBaseSet_cmdList[5][0] = this.AT_NETP_cmd[0];
-                if(this.tbAP_WiFiIPAddress.Text != "")
+                if(this.tbAP_CSIP.Text != "")
                     this.apBaseSet_cmdList[5][4] = this.tbAP_CSIP.Text;
                 else
                     this.apBaseSet_cmdList[5][4] = "192.168.123.100";

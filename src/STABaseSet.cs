@@ -286,7 +286,7 @@ namespace WIFI_SetTool
                 lbSTA_CSPort.Location = new Point(lbSTA_CSIP.Location.X, lbSTA_CSIP.Location.Y);
                 numUpDownSTA_CSPort.Location = new Point(tbSTA_CSIP.Location.X, tbSTA_CSIP.Location.Y);
                 staBaseSet_cmdList[3][0] = AT_NETP_cmd[0];
-                if (tbSTA_WiFiIPAddress.Text != "")
+                if (tbSTA_CSIP.Text != "")
                     staBaseSet_cmdList[3][4] = tbSTA_CSIP.Text;
                 else
                     staBaseSet_cmdList[3][4] = "192.168.123.100";
