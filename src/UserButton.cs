@@ -83,11 +83,14 @@ namespace WIFI_SetTool
 
         private void btUserButton_EnabledChanged(object sender, EventArgs e)
         {
-            this.Invoke(new MethodInvoker(delegate
+            MethodInvoker setImage = new MethodInvoker(delegate
             {
                 if (btUserButton.Enabled) btUserButton.BackgroundImage = global::WIFI_SetTool.Properties.Resources.button_normal;
                 else btUserButton.BackgroundImage = global::WIFI_SetTool.Properties.Resources.button_disable;
-            }));
+            });
+            // Before the window handle exists Invoke throws; the image is then set directly.
+            if (this.IsHandleCreated) this.Invoke(setImage);
+            else setImage();
         }
 
         private System.ComponentModel.IContainer components = null;

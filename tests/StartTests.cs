@@ -42,5 +42,14 @@ namespace WIFI_SetTool.Tests
             }
             Ui.Close(form);
         }
+
+        [Fact]
+        public void AButtonDisabledBeforeItsWindowExistsShowsItsDisabledImage()
+        {
+            UserButton button = Ui.Run(() => new UserButton());
+            Ui.Run(() => button.Enabled = false);
+            Assert.False(Ui.Run(() => button.btUserButton.Enabled));
+            Assert.NotNull(Ui.Run(() => button.btUserButton.BackgroundImage));
+        }
     }
 }
