@@ -496,6 +496,8 @@ namespace WIFI_SetTool
             }
             try
             {
+                //关闭上一次连接留下的UDPClient
+                lstClient[0].Close();
                 LeafUDPClient tempClient = new LeafUDPClient();
                 //建立一个UDPClient
                 tempClient.NetWork = new UdpClient();
@@ -994,7 +996,7 @@ namespace WIFI_SetTool
             timerWiFiBootSetTimeOut.Stop();
             timerWiFiBootSetTimeOut.Enabled = false;
             if (m_PrinterWiFiStatue == WIFI_CONNECTCMDRELDING) m_PrinterWiFiStatue = WIFI_DISCONNECT;
-            if (m_PrinterWiFiStatue == WIFI_CONNECTCMDSETBOOTING) m_PrinterWiFiStatue = WIFI_DISCONNECT;
+            if (m_PrinterWiFiStatue == WIFI_CONNECTCMDSETBOOT) m_PrinterWiFiStatue = WIFI_DISCONNECT;
         }
 
         private void timerCMDTimeOut_Tick(object sender, EventArgs e)
@@ -1318,6 +1320,7 @@ namespace WIFI_SetTool
                             else
                             {
                                 m_PrinterWiFiStatue = WIFI_ISCONNECT;
+                                b_KeepConnet = true;
                                 KeepConnect(30000);
                             }
                         }
@@ -1349,11 +1352,13 @@ namespace WIFI_SetTool
                         if ((m_SelectSetmode == 2 || m_SelectSetmode == 6) && b_GetMacStatue && SendCmdCount == 0)
                         {
                             b_GetMacStatue = false;
-                            this.Invoke(new MethodInvoker(delegate ()
-                            {
-                                apAdvancedSet.tbAP_MacAddress.Text = str_RecvData.Replace("+ok=", "").Substring(0, 12);
-                                apstaAdvancedSet.tbAP_MacAddress.Text = str_RecvData.Replace("+ok=", "").Substring(0, 12);
-                            }));
+                            //出错或不足12位的应答不填MAC
+                            if (str_RecvData.Contains("+ok=") && str_RecvData.Replace("+ok=", "").Length >= 12)
+                                this.Invoke(new MethodInvoker(delegate ()
+                                {
+                                    apAdvancedSet.tbAP_MacAddress.Text = str_RecvData.Replace("+ok=", "").Substring(0, 12);
+                                    apstaAdvancedSet.tbAP_MacAddress.Text = str_RecvData.Replace("+ok=", "").Substring(0, 12);
+                                }));
                         }
 
                         //设置结果
@@ -1513,7 +1518,7 @@ namespace WIFI_SetTool
                     string source = tempClient.ipLocalEndPoint.Port.ToString() + "->" + tempIp.ToString();    //取得是哪里的printer在发信息
                     if (DataReceived != null)//有数据就向DataReceive传递
                     {
-                        DataReceived.BeginInvoke(source, data, null, null);
+                        DataReceived(source, data);
                     }
                     //重新开始监听数据
                     tempClient.NetWork.BeginReceive(new AsyncCallback(ReceiveCallback), tempClient);
@@ -1634,9 +1639,13 @@ namespace WIFI_SetTool
                 {
                     if (EventDataSend(System.Text.Encoding.Default.GetBytes("AT+CFGTF\r")))
                     {
-                        timerWiFiBootSetTimeOut.Interval = 5000;
-                        timerWiFiBootSetTimeOut.Enabled = true;
-                        timerWiFiBootSetTimeOut.Start();
+                        //定时器只在界面线程上计时
+                        this.Invoke(new MethodInvoker(delegate ()
+                        {
+                            timerWiFiBootSetTimeOut.Interval = 5000;
+                            timerWiFiBootSetTimeOut.Enabled = true;
+                            timerWiFiBootSetTimeOut.Start();
+                        }));
                         return true;
                     }
                     else

@@ -13,11 +13,11 @@ namespace WIFI_SetTool.Model
         public string Name;
 
         /// <summary>
-        /// 关闭UDP连接；NetWork.Client 随之为 null，接收回调不再继续监听
+        /// 关闭UDP连接（尚未连接时什么也不做）；NetWork.Client 随之为 null，接收回调不再继续监听
         /// </summary>
         public void Close()
         {
-            NetWork.Close();
+            if (NetWork != null) NetWork.Close();
         }
     }
 }
