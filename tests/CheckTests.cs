@@ -9,7 +9,7 @@ namespace WIFI_SetTool.Tests
         /// <summary>Presses Set where a check refuses: its message, the field selected, nothing sent.</summary>
         private static void Refused(GP5890wifiTool form, WiFiModule.WiFiModule module, string message, TextBox field)
         {
-            Ui.Post(() => Ui.Get<UserButton>(form, "btSetDo").btUserButton.PerformClick());
+            Ui.PostClick(form, "btSetDo");
             Assert.Equal(message, Ui.CloseMessageBox());
             Ui.WaitFor(() => Ui.Status(form) == "Fail to send data,please retry");
             if (field != null) Ui.WaitFor(() => field.Focused);
