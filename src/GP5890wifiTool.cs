@@ -586,20 +586,20 @@ namespace WIFI_SetTool
             if (e.Node.Name == str_treeViewAP[1][0] || (e.Node.Parent != null && e.Node.Parent.Name == str_treeViewAP[1][0]))
             {
                 if (e.Node.Name == str_treeViewAP[0][0] || (e.Node.Parent != null && e.Node.Parent.Name == str_treeViewAP[0][0]) || (e.Node.Parent.Parent != null && e.Node.Parent.Parent.Name == str_treeViewAP[0][0]))
-                    tempselectmode = 1;
+                    tempselectmode = AP_CMDBASEMODE;
                 else if (e.Node.Name == str_treeViewSTA[0][0] || (e.Node.Parent != null && e.Node.Parent.Name == str_treeViewSTA[0][0]) || (e.Node.Parent.Parent != null && e.Node.Parent.Parent.Name == str_treeViewSTA[0][0]))
-                    tempselectmode = 3;
+                    tempselectmode = STA_CMDBASEMODE;
                 else if (e.Node.Name == str_treeViewAPSTA[0][0] || (e.Node.Parent != null && e.Node.Parent.Name == str_treeViewAPSTA[0][0]) || (e.Node.Parent.Parent != null && e.Node.Parent.Parent.Name == str_treeViewAPSTA[0][0]))
-                    tempselectmode = 5;
+                    tempselectmode = APSTA_CMDBASEMODE;
             }
             else if (e.Node.Name == str_treeViewAP[2][0] || (e.Node.Parent != null && e.Node.Parent.Name == str_treeViewAP[2][0]))
             {
                 if (e.Node.Name == str_treeViewAP[0][0] || (e.Node.Parent != null && e.Node.Parent.Name == str_treeViewAP[0][0]) || (e.Node.Parent.Parent != null && e.Node.Parent.Parent.Name == str_treeViewAP[0][0]))
-                    tempselectmode = 2;
+                    tempselectmode = AP_CMDADMODE;
                 else if (e.Node.Name == str_treeViewSTA[0][0] || (e.Node.Parent != null && e.Node.Parent.Name == str_treeViewSTA[0][0]) || (e.Node.Parent.Parent != null && e.Node.Parent.Parent.Name == str_treeViewSTA[0][0]))
-                    tempselectmode = 4;
+                    tempselectmode = STA_CMDADMODE;
                 else if (e.Node.Name == str_treeViewAPSTA[0][0] || (e.Node.Parent != null && e.Node.Parent.Name == str_treeViewAPSTA[0][0]) || (e.Node.Parent.Parent != null && e.Node.Parent.Parent.Name == str_treeViewAPSTA[0][0]))
-                    tempselectmode = 6;
+                    tempselectmode = APSTA_CMDADMODE;
             }
 
             //选择了相同菜单结点不计算
@@ -661,7 +661,7 @@ namespace WIFI_SetTool
 
             switch (m_SelectSetmode)
             {
-                case 1:
+                case AP_CMDBASEMODE:
                     if (apBaseSet.apBaseSet_cmdList[2][3].Length > 0 && apBaseSet.apBaseSet_cmdList[2][3].Length < 8)
                     {
                         MessageBox.Show(Password_more_than8bytes);
@@ -671,7 +671,7 @@ namespace WIFI_SetTool
                         return;
                     }
                     break;
-                case 3:
+                case STA_CMDBASEMODE:
                     if (staBaseSet.staBaseSet_cmdList[2][3].Length > 0 && staBaseSet.staBaseSet_cmdList[2][3].Length < 8)
                     {
                         MessageBox.Show(Password_more_than8bytes);
@@ -681,7 +681,7 @@ namespace WIFI_SetTool
                         return;
                     }
                     break;
-                case 5:
+                case APSTA_CMDBASEMODE:
                     if (apstaBaseSet.apBaseSet_cmdList[2][3].Length > 0 && apstaBaseSet.apBaseSet_cmdList[2][3].Length < 8)
                     {
                         MessageBox.Show(Password_more_than8bytes);
@@ -706,7 +706,7 @@ namespace WIFI_SetTool
             //IP地址错误提示
             switch (m_SelectSetmode)
             {
-                case 1:
+                case AP_CMDBASEMODE:
                     if (apBaseSet.apBaseSet_cmdList[3][0] != "")
                     {
                         if (!System.Net.IPAddress.TryParse(apBaseSet.apBaseSet_cmdList[3][1].Replace(",", ""), out ip))
@@ -732,7 +732,7 @@ namespace WIFI_SetTool
                         }
                     }
                     break;
-                case 2:
+                case AP_CMDADMODE:
                     if (apAdvancedSet.apAdvancedSet_cmdList[3][0] != "")
                     {
                         if (!System.Net.IPAddress.TryParse(apAdvancedSet.apAdvancedSet_cmdList[3][3].Replace(",", ""), out ip))
@@ -746,7 +746,7 @@ namespace WIFI_SetTool
                         }
                     }
                     break;
-                case 3:
+                case STA_CMDBASEMODE:
                     if (staBaseSet.staBaseSet_cmdList[3][0] != "")
                     {
                         if (!System.Net.IPAddress.TryParse(staBaseSet.staBaseSet_cmdList[3][4].Replace(",", ""), out ip))
@@ -772,7 +772,7 @@ namespace WIFI_SetTool
                         }
                     }
                     break;
-                case 4:
+                case STA_CMDADMODE:
                     if (staAdvancedSet.staAdvancedSet_cmdList[3][0] != "")
                     {
                         if (!System.Net.IPAddress.TryParse(staAdvancedSet.staAdvancedSet_cmdList[3][3].Replace(",", ""), out ip))
@@ -786,7 +786,7 @@ namespace WIFI_SetTool
                         }
                     }
                     break;
-                case 5:
+                case APSTA_CMDBASEMODE:
                     if (apstaBaseSet.apBaseSet_cmdList[3][0] != "")
                     {
                         if (!System.Net.IPAddress.TryParse(apstaBaseSet.apBaseSet_cmdList[3][1].Replace(",", ""), out ip))
@@ -824,7 +824,7 @@ namespace WIFI_SetTool
                         }
                     }
                     break;
-                case 6:
+                case APSTA_CMDADMODE:
                     if (apstaAdvancedSet.apAdvancedSet_cmdList[3][0] != "")
                     {
                         if (!System.Net.IPAddress.TryParse(apstaAdvancedSet.apAdvancedSet_cmdList[3][3].Replace(",", ""), out ip))
@@ -842,7 +842,7 @@ namespace WIFI_SetTool
                     break;
             }
             //MAC地址错误提示
-            if (m_SelectSetmode == 4)
+            if (m_SelectSetmode == STA_CMDADMODE)
             {
                 if (staAdvancedSet.staAdvancedSet_cmdList[0][2] != "")
                 {
@@ -857,7 +857,7 @@ namespace WIFI_SetTool
                     }
                 }
             }
-            if (m_SelectSetmode == 6)
+            if (m_SelectSetmode == APSTA_CMDADMODE)
             {
                 if (apstaAdvancedSet.apstaAdvancedSet_cmdList[1][2] != "")
                 {
@@ -1349,7 +1349,7 @@ namespace WIFI_SetTool
                             timerCMDTimeOut.Start();
                         }));
                         //获取MAC地址
-                        if ((m_SelectSetmode == 2 || m_SelectSetmode == 6) && b_GetMacStatue && SendCmdCount == 0)
+                        if ((m_SelectSetmode == AP_CMDADMODE || m_SelectSetmode == APSTA_CMDADMODE) && b_GetMacStatue && SendCmdCount == 0)
                         {
                             b_GetMacStatue = false;
                             //出错或不足12位的应答不填MAC
@@ -1558,7 +1558,7 @@ namespace WIFI_SetTool
                             }
                         }
                         //获取MAC地址
-                        if ((m_SelectSetmode == 2 || m_SelectSetmode == 6) && !b_GetMacStatue && SendCmdCount == 0)
+                        if ((m_SelectSetmode == AP_CMDADMODE || m_SelectSetmode == APSTA_CMDADMODE) && !b_GetMacStatue && SendCmdCount == 0)
                         {
                             b_GetMacStatue = true;
                         }
