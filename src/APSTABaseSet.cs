@@ -516,8 +516,6 @@ namespace WIFI_SetTool
         /// </summary>
         private void tbSTA_WiFiGateway_Enter(object sender, EventArgs e)
         {
-            //调用工具框体
-            GP5890wifiTool parent = (GP5890wifiTool) base.Parent;
             if (this.tbSTA_WiFiGateway.Text == "")
             {
                 this.tbSTA_WiFiGateway.Text = "192.168.123.1";

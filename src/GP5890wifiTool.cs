@@ -65,8 +65,7 @@ namespace WIFI_SetTool
                     tempSendData2.Add(temp);
                 }
 
-                string[] countttt = { "关闭自动成帧", "" };
-                tempSendData2.Add(countttt);
+                tempSendData2.Add(new string[] { "关闭自动成帧", "" });
 
                 SendData.Add(tempSendData1);
                 SendData.Add(tempSendData2);
@@ -403,8 +402,7 @@ namespace WIFI_SetTool
                     string str = new System.Text.ASCIIEncoding().GetString(data);
                     if(str.Length>0)
                     {
-                        string[] strarr = new string[] { };
-                        strarr = str.Split(new string[] { "<ShowAvancedSet_Start>", "<ShowAvancedSet_End>" }, StringSplitOptions.None);
+                        string[] strarr = str.Split(new string[] { "<ShowAvancedSet_Start>", "<ShowAvancedSet_End>" }, StringSplitOptions.None);
                         if(strarr .Length >2)
                         {
                             tempflag = strarr[1];
@@ -512,10 +510,9 @@ namespace WIFI_SetTool
                 MessageBox.Show(exp.ToString());
             }
 
-            byte[] dd = System.Text.Encoding.Default.GetBytes("HF-A11ASSISTHREAD");
             if (EventDataSend != null)
             {
-                EventDataSend(dd);
+                EventDataSend(System.Text.Encoding.Default.GetBytes("HF-A11ASSISTHREAD"));
             }
         }
         //断开与printer的连接
@@ -537,9 +534,8 @@ namespace WIFI_SetTool
         {
 
             //节点的颜色重新设置
-            foreach (object i in treeViewWiFi.Nodes)
+            foreach (TreeNode tempnode2 in treeViewWiFi.Nodes)
             {
-                TreeNode tempnode2 = (TreeNode)i;
                 tempnode2.ForeColor = Color.Gray;
                 tempnode2.BackColor = Color.White;
                 foreach (TreeNode j in tempnode2.Nodes)
@@ -561,18 +557,16 @@ namespace WIFI_SetTool
             //设置woke后其余节点关闭
             if (e.Node.Level != 0)
             {
-                foreach (object i in e.Node.Parent.Nodes)
+                foreach (TreeNode tempnode1 in e.Node.Parent.Nodes)
                 {
-                    TreeNode tempnode1 = (TreeNode)i;
                     if (e.Node == tempnode1) continue;
                     tempnode1.Collapse();
                 }
             }
             else
             {
-                foreach (object i in treeViewWiFi.Nodes)
+                foreach (TreeNode tempnode1 in treeViewWiFi.Nodes)
                 {
-                    TreeNode tempnode1 = (TreeNode)i;
                     if (e.Node == tempnode1) continue;
                     tempnode1.Collapse();
                 }
@@ -1210,13 +1204,10 @@ namespace WIFI_SetTool
             {
                 if (mo["IPEnabled"].ToString() == "True")
                 {
-                    Array ar1 = (Array)mo.Properties["IPAddress"].Value;
-
                     string MAC = mo.Properties["MacAddress"].Value.ToString();
 
-                    Array ar = (Array)mo.Properties["IPSubnet"].Value;
-                    ar = (Array)mo.Properties["DefaultIPGateway"].Value;
-                    if (ar != null) Gateway = ar.GetValue(0).ToString();
+                    Array gateways = (Array)mo.Properties["DefaultIPGateway"].Value;
+                    if (gateways != null) Gateway = gateways.GetValue(0).ToString();
                 }
             }
             return Gateway;
@@ -1468,7 +1459,6 @@ namespace WIFI_SetTool
         {
             try
             {
-                object obj = new object();
                 int iInterval = System.Convert.ToInt32(Interval);
                 while (b_KeepConnet) //循环发送
                 {

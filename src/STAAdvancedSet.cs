@@ -164,7 +164,7 @@ namespace WIFI_SetTool {
             string str = tbSTA_MacAddress.Text;
             for (int i = 0; i < str.Length; i++)
             {
-                int asc = (int)str[i];
+                int asc = str[i];
                 if ((asc >= 48 && asc <= 57) || (asc>=97 && asc<=102) || (asc >= 65 && asc <= 70))
                 {
 

@@ -194,26 +194,26 @@ namespace WIFI_SetTool
         #region--数据加密密钥
         private void tbSTA_PassWord_TextChanged(object sender, EventArgs e)
         {
-            string m = tbSTA_PassWord.Text;
-            for (int i = 0; i < m.Length; i++)
+            string password = tbSTA_PassWord.Text;
+            for (int i = 0; i < password.Length; i++)
             {
                 // Clearing the box re-enters this handler, so the row is left with an empty key
                 // and no head.
-                if (m[i] > 0x7f) //0-127 ASCII码
+                if (password[i] > 0x7f) //0-127 ASCII码
                 {
                     MessageBox.Show(message_enter_ascii);
                     tbSTA_PassWord.Text = "";
-                    m = "";
+                    password = "";
                     break;
                 }
             }
             // An empty key leaves the head empty, so the security row has no head even when auth
             // and encryption are chosen.
-            if (m != "")
+            if (password != "")
                 staBaseSet_cmdList[2][0] = AT_WSKEY_cmd[0];
             else
                 staBaseSet_cmdList[2][0] = "";
-            staBaseSet_cmdList[2][3] = m;
+            staBaseSet_cmdList[2][3] = password;
         }
         #endregion
 
@@ -427,7 +427,6 @@ namespace WIFI_SetTool
         #region--网关
         private void tbSTA_WiFiGateway_Enter(object sender, EventArgs e)
         {
-            GP5890wifiTool wifiTool = (GP5890wifiTool)this.Parent;
             if (tbSTA_WiFiGateway.Text == "")
             {
                 tbSTA_WiFiGateway.Text = "192.168.123.1";

@@ -19,9 +19,7 @@ namespace System.Management
             if (string.IsNullOrEmpty(gateway)) gateway = "127.0.0.1";
             ManagementObject adapter = new ManagementObject();
             adapter.Properties.Add("IPEnabled", true);
-            adapter.Properties.Add("IPAddress", new string[] { "127.0.0.1" });
             adapter.Properties.Add("MacAddress", "00:00:00:00:00:00");
-            adapter.Properties.Add("IPSubnet", new string[] { "255.0.0.0" });
             adapter.Properties.Add("DefaultIPGateway", new string[] { gateway });
             return new ManagementObjectCollection(new ManagementObject[] { adapter });
         }
