@@ -1344,11 +1344,12 @@ namespace WIFI_SetTool
                         {
                             b_GetMacStatue = false;
                             //出错或不足12位的应答不填MAC
-                            if (str_RecvData.Contains("+ok=") && str_RecvData.Replace("+ok=", "").Length >= 12)
+                            string mac = str_RecvData.Replace("+ok=", "");
+                            if (str_RecvData.Contains("+ok=") && mac.Length >= 12)
                                 this.Invoke(new MethodInvoker(delegate ()
                                 {
-                                    apAdvancedSet.tbAP_MacAddress.Text = str_RecvData.Replace("+ok=", "").Substring(0, 12);
-                                    apstaAdvancedSet.tbAP_MacAddress.Text = str_RecvData.Replace("+ok=", "").Substring(0, 12);
+                                    apAdvancedSet.tbAP_MacAddress.Text = mac.Substring(0, 12);
+                                    apstaAdvancedSet.tbAP_MacAddress.Text = mac.Substring(0, 12);
                                 }));
                         }
 
